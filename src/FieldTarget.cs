@@ -1,0 +1,5 @@
+public enum FieldTarget {
+    None,
+    Color,
+    SugarDrop
+}

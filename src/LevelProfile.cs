@@ -1,0 +1,4 @@
+public class LevelProfile {
+    public static LevelProfile main;
+    public FieldTarget target;
+}
