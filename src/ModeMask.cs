@@ -21,10 +21,10 @@ public class ModeMask : MonoBehaviour {
                 }
             }
             // Goals other than Color or SugarDrop match only through an entry equal to
-            // default(FieldTarget).
+            // the goal.
             if (LevelProfile.main.target != FieldTarget.Color &&
                 LevelProfile.main.target != FieldTarget.SugarDrop &&
-                t == default(FieldTarget)) {
+                t == LevelProfile.main.target) {
                 match = true; break;
             }
         }
